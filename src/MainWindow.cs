@@ -27,16 +27,15 @@ namespace Project06_Dispersion
             dispersionline.Text = "";
             for(int i = 0; i < 50; i++)
             {
-                double a = rnd.Next(1, 100);
-                // Next(1, 100) yields 1 to 99, so Log(a) is 0 to about 4.60 and every value is 0
-                // or negative. For example, a = 99 gives about -2.30 here and about -1.53 with the
-                // divisor of 3.
+                double a = rnd.Next(1, 100) / 100.0;
+                // a is 0.01 to 0.99, so every value is positive: an exponential variate with rate 2
+                // here and rate 3 below.
                 numbers[i] = -1 * Math.Log(a) / 2;
 
             }
             for (int i = 50; i < 100; i++)
             {
-                double a = rnd.Next(1, 100);
+                double a = rnd.Next(1, 100) / 100.0;
                 numbers[i] = -1 * Math.Log(a) / 3;
 
             }
