@@ -41,25 +41,25 @@ namespace Project06_Dispersion
             }
             // OrderBy sorts only for display and leaves numbers in the order generated.
             var q = numbers.OrderBy(n => n);
-            foreach(double i in q)
+            foreach(double value in q)
             {
-                listnumbers.Text += string.Format("{0}\n", i);
+                listnumbers.Text += string.Format("{0}\n", value);
             }
             DispersArith(numbers);
         }
         public void DispersArith(params double[] numbers)
         {
-            double ae = 0;
+            double sum = 0;
             double d = 0;
             // This assumes exactly 100 elements; a shorter array throws.
             for(int i = 0; i < 100; i++)
             {
-                ae += numbers[i];
+                sum += numbers[i];
             }
-            arithmeticline.Text = string.Format("{0}", ae / 100);
+            arithmeticline.Text = string.Format("{0}", sum / 100);
             for (int i = 0; i < 100; i++)
             {
-                d += Math.Pow(numbers[i] - ae / 100, 2);
+                d += Math.Pow(numbers[i] - sum / 100, 2);
             }
             // Dividing by 99 (n - 1) gives the sample variance.
             d = d / 99;
