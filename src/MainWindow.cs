@@ -40,8 +40,7 @@ namespace Project06_Dispersion
 
             }
             // OrderBy sorts only for display and leaves numbers in the order generated.
-            var q = numbers.OrderBy(n => n);
-            foreach(double value in q)
+            foreach(double value in numbers.OrderBy(n => n))
             {
                 listnumbers.Text += string.Format("{0}\n", value);
             }
